@@ -1,6 +1,6 @@
 public class Presunto : Proteina
 {
-    private const string NOME = "`Presunto";
+    private const string NOME = "Presunto";
     private const double CALORIAS = 2.1;
     private const double PRECO = 5.4;
 
